@@ -1,0 +1,22 @@
+using Belnono.Domain.Interfaces.Repository;
+using Belnono.Domain.Models;
+using Belnono.Infra.Data.Context;
+
+namespace Belnono.Infra.Data.Repository
+{
+    /// <summary>
+    /// Invoice result repository with only the generic operations, sharing the context as unit of
+    /// work.
+    /// </summary>
+    public class InvoiceResultRepository : Repository<InvoiceResult>, IInvoiceResultRepository
+    {
+        protected readonly BelnonoContext2 Db;
+
+        public InvoiceResultRepository(BelnonoContext2 context) : base(context)
+        {
+            Db = context;
+        }
+
+        public IUnitOfWork UnitOfWork => Db;
+    }
+}

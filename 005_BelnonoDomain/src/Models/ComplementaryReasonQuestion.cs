@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Belnono.Domain.Models
+{
+    /// <summary>
+    /// Reason question shown in the briefing, ordered by Position.
+    /// </summary>
+    public class ComplementaryReasonQuestion
+    {
+        [Key]
+        [Column("id")]
+        [HeaderCsvFile(HeaderName = "Id")]
+        public long ID { get; set; }
+
+        [Required]
+        [Column("question")]
+        [HeaderCsvFile(HeaderName = "Questão")]
+        public string Question { get; set; }
+
+        [Required]
+        [Column("position")]
+        [HeaderCsvFile(HeaderName = "Posição")]
+        public int Position { get; set; }
+
+        /// <summary>
+        /// Points back to this same type rather than to answer rows.
+        /// </summary>
+        public virtual ICollection<ComplementaryReasonQuestion> ComplementaryReasonQuestions { get; set; }
+    }
+}
