@@ -71,6 +71,10 @@ namespace Belnono.Infra.Data.Context
             builder.ApplyConfiguration(new DreCostCenterMap());
             builder.ApplyConfiguration(new DreAccountMap());
             builder.ApplyConfiguration(new DreNatureMap());
+
+            builder.ApplyConfiguration(new UserSocketMap());
+            builder.ApplyConfiguration(new BriefingProposalMap());
+            builder.ApplyConfiguration(new CreditCardPaymentEventMap());
         }
 
         public bool Commit()

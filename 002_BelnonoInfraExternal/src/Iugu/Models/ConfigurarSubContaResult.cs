@@ -1,5 +1,12 @@
 namespace Belnono.Infra.External.Iugu.Models
 {
+    /// <summary>
+    /// Answer to a sub-account configuration; callers read only whether the call succeeded.
+    /// </summary>
+    public class ConfigurarSubContaResult
+    {
+    }
+
     public class EarlyPaymentDiscounts
     {
         public int days { get; set; }

@@ -1,0 +1,28 @@
+using Belnono.Domain.Models;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace Belnono.Infra.Data.Mappings
+{
+    /// <summary>
+    /// Invoice table, at most one invoice per order.
+    /// </summary>
+    public class InvoiceResultMap : IEntityTypeConfiguration<InvoiceResult>
+    {
+        public void Configure(EntityTypeBuilder<InvoiceResult> builder)
+        {
+            builder.ToTable("invoice_result");
+            builder.HasKey(x => x.ID);
+
+            builder.Property(c => c.ID)
+            .HasColumnName("id");
+
+            builder.Property(c => c.BelnonoOrderID)
+            .HasColumnName("belnono_order_id");
+
+            builder.HasOne<BelnonoOrder>()
+                .WithOne(x => x.InvoiceResult)
+                .HasForeignKey<InvoiceResult>(x => x.BelnonoOrderID);
+        }
+    }
+}

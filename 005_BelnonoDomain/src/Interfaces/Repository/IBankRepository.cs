@@ -1,0 +1,9 @@
+using Belnono.Domain.Models;
+using System;
+
+namespace Belnono.Domain.Interfaces.Repository
+{
+    public interface IBankRepository : IRepository<Bank>, IDisposable
+    {
+    }
+}

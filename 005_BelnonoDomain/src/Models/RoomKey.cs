@@ -1,0 +1,11 @@
+namespace Belnono.Domain.Models
+{
+    /// <summary>
+    /// Key that pays for a room; BelnonoOrderID is set once an order uses it.
+    /// </summary>
+    public class RoomKey
+    {
+        public long ID { get; set; }
+        public long? BelnonoOrderID { get; set; }
+    }
+}
