@@ -1,5 +1,10 @@
 # Shared by test.sh and start.sh: starts what the program needs and stops what it started.
 started_postgres=0
+gateways_pid=
+
+listening() {
+    (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null
+}
 
 start_postgres() {
     if ! command -v pg_ctlcluster >/dev/null || ! pg_lsclusters -h | grep -q '^15 main'; then
@@ -18,7 +23,23 @@ start_postgres() {
     fi
 }
 
+# The stand-in for the Iugu and Notazz web APIs (stubs/Gateways), on 127.0.0.1:5081.
+start_gateways() {
+    listening 5081 && return 0
+    dotnet stubs/Gateways/bin/Debug/net10.0/Gateways.dll > "${TMPDIR:-/tmp}/belnono-gateways.log" 2>&1 &
+    gateways_pid=$!
+    for _ in $(seq 1 120); do
+        listening 5081 && return 0
+        sleep 0.5
+    done
+    echo "the gateway stand-in did not start" >&2
+    return 1
+}
+
 stop_services() {
+    if [ -n "$gateways_pid" ]; then
+        kill "$gateways_pid" 2>/dev/null || true
+    fi
     if [ "$started_postgres" = 1 ]; then
         pg_ctlcluster 15 main stop
     fi

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Builds the solution, starts PostgreSQL 15, runs the tests and stops what it started.
+# Builds the solution, starts PostgreSQL 15 and the gateway stand-in, runs the tests and stops what it started.
 set -euo pipefail
 cd "$(dirname "$0")"
 source ./services.sh
@@ -7,6 +7,7 @@ source ./services.sh
 dotnet build Belnono.sln
 trap stop_services EXIT
 start_postgres
+start_gateways
 
 log=$(mktemp)
 set +e

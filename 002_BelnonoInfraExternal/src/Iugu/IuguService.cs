@@ -45,7 +45,7 @@ namespace Belnono.Infra.External.Iugu
             return headers;
         }
 
-        public IuguService(ILog log, IConfiguration configuration) : base("https://api.iugu.com/", log)
+        public IuguService(ILog log, IConfiguration configuration) : base(configuration.GetSection("IuguApiUrl").Value, log)
         {
             _configuration = configuration;
             _headersWithApíKey = new Dictionary<string, string>();

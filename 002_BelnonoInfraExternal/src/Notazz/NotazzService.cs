@@ -16,7 +16,7 @@ namespace Belnono.Infra.External.Notazz
         IConfiguration _configuration;
         ILog _log;
 
-        public NotazzService(ILog log, IConfiguration configuration) : base("https://app.notazz.com/api", log)
+        public NotazzService(ILog log, IConfiguration configuration) : base(configuration.GetSection("NotazzApiUrl").Value, log)
         {
             _log = log;
             _configuration = configuration;
