@@ -10,6 +10,11 @@ using Microsoft.Extensions.DependencyInjection;
 using Belnono.Application.Services;
 using Belnono.Application.Interfaces;
 using Belnono.Domain.Interfaces.Services;
+using Belnono.Domain.CommandHandlers;
+using Belnono.Domain.Core.Bus;
+using Belnono.Domain.Core.Notifications;
+using Belnono.Infra.CrossCutting.Bus;
+using MediatR;
 
 namespace Belnono.Infra.CrossCutting.IoC
 {
@@ -54,6 +59,12 @@ namespace Belnono.Infra.CrossCutting.IoC
             services.AddScoped<IOrderService, OrderService>();
             // BriefingServicce is the implementation's actual type name.
             services.AddScoped<IBriefingService, BriefingServicce>();
+            services.AddScoped<IInvoiceResultRepository, InvoiceResultRepository>();
+
+            // MediatR over the domain's handlers; notifications are collected per request.
+            services.AddMediatR(typeof(PaymentCommandHandler).Assembly);
+            services.AddScoped<IMediatorHandler, InMemoryBus>();
+            services.AddScoped<INotificationHandler<DomainNotification>, DomainNotificationHandler>();
         }
     }
 }

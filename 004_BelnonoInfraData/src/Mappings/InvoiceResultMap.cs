@@ -20,6 +20,18 @@ namespace Belnono.Infra.Data.Mappings
             builder.Property(c => c.BelnonoOrderID)
             .HasColumnName("belnono_order_id");
 
+            builder.Property(c => c.NFId)
+            .HasColumnName("nf_id");
+
+            builder.Property(c => c.Number)
+            .HasColumnName("number");
+
+            builder.Property(c => c.Status)
+            .HasColumnName("status");
+
+            builder.Property(c => c.Reason)
+            .HasColumnName("reason");
+
             builder.HasOne<BelnonoOrder>()
                 .WithOne(x => x.InvoiceResult)
                 .HasForeignKey<InvoiceResult>(x => x.BelnonoOrderID);

@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Belnono.Domain.Models;
+using Belnono.Infra.Data.Context;
+using Architect = Belnono.Domain.Models.Belnono;
+
+namespace Belnono.Tests
+{
+    /// <summary>
+    /// Rows the tests save before they run a job.
+    /// </summary>
+    public static class Seed
+    {
+        public static Client Client(BelnonoContext2 db, string name = "Ana Cliente")
+        {
+            var client = new Client
+            {
+                BelnonoUser = new BelnonoUser { Name = name, Email = "cliente@example.com" },
+                Cpf = "12345678909", Address = "Rua A", Number = "10", District = "Centro", City = "São Paulo", Uf = "SP", Zip = "01000-000", Cellphone = "11999999999",
+            };
+            return Save(db, client);
+        }
+
+        public static Product Product(BelnonoContext2 db, int price = 50000, int rooms = 2, TypeProductEnum type = TypeProductEnum.Belnono, string name = "Completo")
+        {
+            return Save(db, new Product { Name = name, Price = price, RoomAmount = rooms, Type = type });
+        }
+
+        /// <summary>An order of the product, paid through the gateway when paidCents is given.</summary>
+        public static BelnonoOrder Order(BelnonoContext2 db, Client client, Product product, int? paidCents = null, int taxCents = 0)
+        {
+            var order = new BelnonoOrder(product.ID, false, client.BelnonoUserID, null);
+            if (paidCents.HasValue)
+            {
+                order.TransactionCredicardIuguResults = new List<TransactionCreditCardIuguResult>
+                {
+                    new TransactionCreditCardIuguResult { success = true, paid_cents = paidCents.Value, taxes_paid_cents = taxCents },
+                };
+            }
+            return Save(db, order);
+        }
+
+        public static Architect Architect(BelnonoContext2 db, string name = "Bia Arquiteta", bool? approved = true)
+        {
+            return Save(db, new Architect { BelnonoUser = new BelnonoUser { Name = name }, Approved = approved, CreatedAt = DateTime.Now });
+        }
+
+        /// <summary>A room of the order, worked by the architect, with one status row a day apart.</summary>
+        public static Briefing Briefing(BelnonoContext2 db, BelnonoOrder order, Architect architect, params string[] statuses)
+        {
+            var start = DateTime.Now.AddDays(-statuses.Length);
+            var briefing = new Briefing
+            {
+                BelnonoOrderID = order.ID,
+                Name = "Sala",
+                WhosPay = "belnono",
+                BriefingStatus = statuses.Select((status, i) => new BriefingStatus { Status = status, Timestamp = start.AddDays(i) }).ToList(),
+            };
+            if (architect != null)
+            {
+                briefing.BriefingBelnono = new BriefingBelnono { BelnonoID = architect.BelnonoUserID };
+            }
+            return Save(db, briefing);
+        }
+
+        public static T Save<T>(BelnonoContext2 db, T entity) where T : class
+        {
+            db.Add(entity);
+            db.SaveChanges();
+            return entity;
+        }
+    }
+}
