@@ -53,7 +53,7 @@ namespace Belnono.Tests
             var briefing = new Briefing
             {
                 BelnonoOrderID = order.ID,
-                Name = "Sala",
+                Room = new Room { Name = "Sala de estar" },
                 WhosPay = "belnono",
                 BriefingStatus = statuses.Select((status, i) => new BriefingStatus { Status = status, Timestamp = start.AddDays(i) }).ToList(),
             };

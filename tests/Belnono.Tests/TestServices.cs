@@ -1,34 +1,25 @@
-using System;
 using Belnono.Infra.CrossCutting.IoC;
-using Belnono.Infra.Data.Context;
-using Microsoft.EntityFrameworkCore;
-using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Belnono.Tests
 {
     /// <summary>
-    /// The program's container: RegisterServices with the DbContext and settings on the test
-    /// database and the stand-in.
+    /// The web program's container, and what RegisterServices puts in it.
     /// </summary>
     public static class TestServices
     {
-        public static readonly IServiceCollection Registered = new ServiceCollection();
+        public static readonly IServiceCollection Registered = Register();
 
-        private static readonly Lazy<ServiceProvider> _provider = new Lazy<ServiceProvider>(() =>
+        private static IServiceCollection Register()
         {
-            NativeInjectorBootStrapper.RegisterServices(Registered);
-            IServiceCollection services = new ServiceCollection();
-            foreach (var service in Registered) services.Add(service);
-            services.AddSingleton<IConfiguration>(TestGateways.Configuration());
-            services.AddDbContext<BelnonoContext2>(o => o.UseNpgsql(TestDatabase.ConnectionString));
-            TestDatabase.NewContext().Dispose();
-            return services.BuildServiceProvider();
-        });
+            var services = new ServiceCollection();
+            NativeInjectorBootStrapper.RegisterServices(services);
+            return services;
+        }
 
         public static IServiceScope Scope()
         {
-            return _provider.Value.CreateScope();
+            return TestWeb.Instance.Services.CreateScope();
         }
 
         public static T Get<T>(this IServiceScope scope)

@@ -21,16 +21,6 @@ namespace AspNetCore
 
     #line default
     #line hidden
-#line 4 "/Views/_ViewImports.cshtml"
-    using Belnono.Domain.Entities;
-
-#line default
-#line hidden
-#line 5 "/Views/_ViewImports.cshtml"
-    using Belnono.Application.Services.Interfaces;
-
-#line default
-#line hidden
 #line 6 "/Views/_ViewImports.cshtml"
     using belnono.Models.ViewModels;
 

@@ -21,16 +21,6 @@ namespace AspNetCore
 
     #line default
     #line hidden
-#line 4 "/Views/_ViewImports.cshtml"
-    using Belnono.Domain.Entities;
-
-#line default
-#line hidden
-#line 5 "/Views/_ViewImports.cshtml"
-    using Belnono.Application.Services.Interfaces;
-
-#line default
-#line hidden
 #line 6 "/Views/_ViewImports.cshtml"
     using belnono.Models.ViewModels;
 
@@ -51,12 +41,6 @@ namespace AspNetCore
 
     #line default
     #line hidden
-    #line 4 "/Views/Shared/Components/DashBoardAmbientes/Default.cshtml"
-    using Belnono.Domain.Entities;
-
-    #line default
-    #line hidden
-
     /// <summary>
     /// These SHA256 hashes must match the current Default.cshtml and the shared
     /// _ViewImports.cshtml. Razor compares them with the source files to decide whether this class

@@ -6,7 +6,7 @@ using Microsoft.AspNetCore.Mvc.Razor;
 using Microsoft.AspNetCore.Mvc.Rendering;
 using Microsoft.AspNetCore.Mvc.ViewFeatures;
 using belnono.Infrastructure;
-using belnono.Models;
+using Belnono.Domain.Models;
 using belnono.Models.ViewModels;
 using belnono.Services;
 namespace AspNetCore

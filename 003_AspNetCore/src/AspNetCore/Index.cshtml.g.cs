@@ -5,7 +5,6 @@ namespace AspNetCore
     using System;
     using System.Collections.Generic;
     using System.Threading.Tasks;
-    using Belnono.Domain.Entities;
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;

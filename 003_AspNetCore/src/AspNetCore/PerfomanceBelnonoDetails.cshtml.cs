@@ -9,16 +9,6 @@ namespace AspNetCore
     using Microsoft.AspNetCore.Mvc;
     using Microsoft.AspNetCore.Mvc.Rendering;
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
-#line 1 "/Views/Account/PerfomanceBelnonoDetails.cshtml"
-using belnono.Domain.Entities;
-
-#line default
-#line hidden
-#line 2 "/Views/Account/PerfomanceBelnonoDetails.cshtml"
-using belnono.Domain.Entities.Identity;
-
-#line default
-#line hidden
     using TModel = System.Collections.Generic.IEnumerable<belnono.Models.ViewModels.PerfomanceBelnonoDetails>;
     #line hidden
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"c3d7b5b743d556105198fb8524a42b4ab9f57fd781657a82025351e84ed10eca", @"/Views/Account/PerfomanceBelnonoDetails.cshtml")]

@@ -9,13 +9,13 @@ namespace AspNetCore
     using Microsoft.AspNetCore.Mvc.ViewFeatures;
     using Microsoft.AspNetCore.Razor.TagHelpers;
     using global::belnono;
-    using global::belnono.Models;
+    using global::Belnono.Domain.Models;
     using global::belnono.Models.ViewModels;
     using global::belnono.Infrastructure;
     using global::belnono.Services.BriefingStatusManager;
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"9f8c692d6969bf76ba16429e14b9438f74909bfd1793ddb45707ccba7cf8842b", @"/Views/Project/ProposalFeedClient.cshtml")]
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"5408a9ff11e678d62d049ff634e969a853e114ced33b2d8f423b190c9372d9bb", @"/Views/_ViewImports.cshtml")]
-    public class Views_Project_ProposalFeedClient : Microsoft.AspNetCore.Mvc.Razor.RazorPage<belnono.Models.Briefing>
+    public class Views_Project_ProposalFeedClient : Microsoft.AspNetCore.Mvc.Razor.RazorPage<global::Belnono.Domain.Models.Briefing>
     {
         private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __tagHelperAttribute_0 = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("asp-controller", "Project", global::Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
         private static readonly Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute __tagHelperAttribute_1 = new Microsoft.AspNetCore.Razor.TagHelpers.TagHelperAttribute("asp-action", "ProposalApproved", global::Microsoft.AspNetCore.Razor.TagHelpers.HtmlAttributeValueStyle.DoubleQuotes);
@@ -450,7 +450,7 @@ WriteAttributeValue("", 3886, furniture.ImageUrl, 3886, 19, false);
         [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
         public Microsoft.AspNetCore.Mvc.Rendering.IJsonHelper Json { get; private set; }
         [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
-        public Microsoft.AspNetCore.Mvc.Rendering.IHtmlHelper<belnono.Models.Briefing> Html { get; private set; }
+        public Microsoft.AspNetCore.Mvc.Rendering.IHtmlHelper<global::Belnono.Domain.Models.Briefing> Html { get; private set; }
     }
 }
 #pragma warning restore 1591

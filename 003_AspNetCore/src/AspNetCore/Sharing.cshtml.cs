@@ -25,19 +25,9 @@ namespace AspNetCore
 
     #line default
     #line hidden
-    #line 6 "D:\Belnono\belnono\Views\_ViewImports.cshtml"
-    using belnono.Models.AccountViewModels;
-
-    #line default
-    #line hidden
-    #line 7 "D:\Belnono\belnono\Views\_ViewImports.cshtml"
-    using belnono.Models.ManageViewModels;
-
-    #line default
-    #line hidden
     [Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"d0c3c589db2c5df43b31d3846454a97580c5845f55f23080737043df08206ab9", @"/Views/Project/Sharing.cshtml")]
     [Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"5408a9ff11e678d62d049ff634e969a853e114ced33b2d8f423b190c9372d9bb", @"/Views/_ViewImports.cshtml")]
-    public class Views_Project_Sharing : Microsoft.AspNetCore.Mvc.Razor.RazorPage<List<belnono.Models.ComplementarySharingQuestion>>
+    public class Views_Project_Sharing : Microsoft.AspNetCore.Mvc.Razor.RazorPage<List<global::Belnono.Domain.Models.ComplementarySharingQuestion>>
     {
         private Microsoft.AspNetCore.Razor.Runtime.TagHelpers.TagHelperExecutionContext __tagHelperExecutionContext = null;
         #pragma warning disable 0169
@@ -338,7 +328,7 @@ WriteAttributeValue("", 2701, i, 2701, 2, false);
         [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
         public Microsoft.AspNetCore.Mvc.Rendering.IJsonHelper Json { get; private set; }
         [Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
-        public Microsoft.AspNetCore.Mvc.Rendering.IHtmlHelper<List<belnono.Models.ComplementarySharingQuestion>> Html { get; private set; }
+        public Microsoft.AspNetCore.Mvc.Rendering.IHtmlHelper<List<global::Belnono.Domain.Models.ComplementarySharingQuestion>> Html { get; private set; }
         private Microsoft.AspNetCore.Razor.Runtime.TagHelpers.TagHelperRunner __tagHelperRunner = new Microsoft.AspNetCore.Razor.Runtime.TagHelpers.TagHelperRunner();
         /// <summary>
         /// These attributes are static and shared by every render. The form always posts to the

@@ -32,18 +32,8 @@ namespace AspNetCore
     #line default
     #line hidden
 #nullable restore
-    #line 1 "/Views/_ViewImports.cshtml"
-    using belnono.Views;
-
-    #line default
-    #line hidden
 #nullable disable
 #nullable restore
-    #line 2 "/Views/_ViewImports.cshtml"
-    using belnono.Utils;
-
-    #line default
-    #line hidden
 #nullable disable
 #nullable restore
     #line 1 "/Views/Home/Transformacoes.cshtml"

@@ -13,11 +13,6 @@ using belnono.Models;
 
 #line default
 #line hidden
-#line 2 "/Views/_ViewImports.cshtml"
-using Belnono.Domain.Models.Entities;
-
-#line default
-#line hidden
 #line 5 "/Views/_ViewImports.cshtml"
 using Microsoft.AspNetCore.Http;
 

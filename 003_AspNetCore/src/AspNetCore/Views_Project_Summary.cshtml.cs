@@ -26,24 +26,6 @@ namespace AspNetCore
     #line default
     #line hidden
     ;
-    #line 5 "C:\Users\devuser\Documents\CÓdigo\belnono-api\Views\_ViewImports.cshtml"
-    using Microsoft.AspNetCore.Http.Authentication
-
-    #line default
-    #line hidden
-    ;
-    #line 6 "C:\Users\devuser\Documents\CÓdigo\belnono-api\Views\_ViewImports.cshtml"
-    using Belnono.Application.Entities
-
-    #line default
-    #line hidden
-    ;
-    #line 7 "C:\Users\devuser\Documents\CÓdigo\belnono-api\Views\_ViewImports.cshtml"
-    using Belnono.Application.Enums
-
-    #line default
-    #line hidden
-    ;
     #line 8 "C:\Users\devuser\Documents\CÓdigo\belnono-api\Views\_ViewImports.cshtml"
     using Microsoft.AspNetCore.Identity
 
@@ -57,7 +39,7 @@ namespace AspNetCore
     #line hidden
     ;
     #line 10 "C:\Users\devuser\Documents\CÓdigo\belnono-api\Views\_ViewImports.cshtml"
-    using belnono.Models
+    using Belnono.Domain.Models
 
     #line default
     #line hidden
@@ -82,18 +64,6 @@ namespace AspNetCore
     ;
     #line 14 "C:\Users\devuser\Documents\CÓdigo\belnono-api\Views\_ViewImports.cshtml"
     using belnono.Models.ViewModels
-
-    #line default
-    #line hidden
-    ;
-    #line 15 "C:\Users\devuser\Documents\CÓdigo\belnono-api\Views\_ViewImports.cshtml"
-    using belnono.Infrastructure.Factories
-
-    #line default
-    #line hidden
-    ;
-    #line 16 "C:\Users\devuser\Documents\CÓdigo\belnono-api\Views\_ViewImports.cshtml"
-    using belnono.Infrastructure.Providers.Interface
 
     #line default
     #line hidden
@@ -139,7 +109,7 @@ namespace AspNetCore
     #line hidden
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"e3a35a9ee5eb2da2ca055c3f4137b3ce49b97f44aebe2da5e682e3ddc04b546d", @"/Views/Project/Summary.cshtml")]
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"SHA256", @"5408a9ff11e678d62d049ff634e969a853e114ced33b2d8f423b190c9372d9bb", @"/Views/_ViewImports.cshtml")]
-    public class Views_Project_Summary : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<belnono.Models.Briefing>
+    public class Views_Project_Summary : global::Microsoft.AspNetCore.Mvc.Razor.RazorPage<global::Belnono.Domain.Models.Briefing>
     {
         #region Helpers
         #pragma warning disable 1998
@@ -210,7 +180,7 @@ namespace AspNetCore
             // The delivery date is the timestamp of the status that follows the style panel. For
             // PLUS that is DONE, because PLUS renders no floor plan or proposal sections.
             // Otherwise it is FLOORPLAN.
-            Write(TimeFormatter.AsDate(Model.FindStatusByName(Model.Order.Product.Type == belnono.Enums.TypeProductEnum.PLUS ? BriefingStatus.DONE : BriefingStatus.FLOORPLAN).Timestamp));
+            Write(TimeFormatter.AsDate(Model.FindStatusByName(Model.Order.Product.Type == global::Belnono.Domain.Models.TypeProductEnum.PLUS ? BriefingStatus.DONE : BriefingStatus.FLOORPLAN).Timestamp));
             WriteLiteral("</strong></p>\r\n                                <div class=\"photo\">\r\n\r\n");
             // The file type comes from the last three characters of the URL, compared in
             // lowercase. "…/panel.PDF" gives "pdf" and is embedded in an iframe. "…/panel.pdf?v=1"
@@ -267,7 +237,7 @@ namespace AspNetCore
             WriteLiteral("                            </div>\r\n                        </li>\r\n");
             // PLUS shows only the style panel. The floor plan, the proposal and the shopping list
             // appear only for other product types.
-            if (Model.Order.Product.Type != belnono.Enums.TypeProductEnum.PLUS)
+            if (Model.Order.Product.Type != global::Belnono.Domain.Models.TypeProductEnum.PLUS)
             {
                 WriteLiteral("                        <li>\r\n                            <a href=\"#\" class=\"proposal\">Planta do Belnono - ");
                 Write(TimeFormatter.AsDate(Model.FindStatusByName(BriefingStatus.FLOORPLAN).Timestamp));
@@ -434,7 +404,7 @@ namespace AspNetCore
         [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
         public IJsonHelper Json { get; private set; }
         [global::Microsoft.AspNetCore.Mvc.Razor.Internal.RazorInjectAttribute]
-        public IHtmlHelper<belnono.Models.Briefing> Html { get; private set; }
+        public IHtmlHelper<global::Belnono.Domain.Models.Briefing> Html { get; private set; }
         #endregion
     }
 }

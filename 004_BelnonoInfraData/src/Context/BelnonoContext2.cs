@@ -75,6 +75,22 @@ namespace Belnono.Infra.Data.Context
             builder.ApplyConfiguration(new UserSocketMap());
             builder.ApplyConfiguration(new BriefingProposalMap());
             builder.ApplyConfiguration(new CreditCardPaymentEventMap());
+            builder.ApplyConfiguration(new RoomMap());
+            builder.ApplyConfiguration(new StylePanelDeliveryMap());
+            builder.ApplyConfiguration(new ProposalDeliveryMap());
+            builder.ApplyConfiguration(new ProposalUserDecisionMap());
+            builder.ApplyConfiguration(new FurnitureMap());
+            builder.ApplyConfiguration(new BriefingEvaluationMap());
+            builder.ApplyConfiguration(new ComplementarySharingQuestionMap());
+            builder.ApplyConfiguration(new BriefingComplementarySharingQuestionMap());
+            builder.ApplyConfiguration(new PartnerMap());
+            builder.ApplyConfiguration(new ClientScheduleMap());
+            builder.ApplyConfiguration(new ChatMessageMap());
+            builder.ApplyConfiguration(new BriefingHighLightMap());
+            builder.ApplyConfiguration(new BelnonoFloorplanDeliveryMap());
+            builder.ApplyConfiguration(new BelnonoFloorplanUserDecisionMap());
+            builder.ApplyConfiguration(new BelnonoFloorplanUserApprovalMap());
+            builder.ApplyConfiguration(new BelnonoFloorplanUserRejectionMap());
         }
 
         public bool Commit()

@@ -32,6 +32,10 @@ namespace Belnono.Infra.Data.Mappings
             builder.Property(c => c.WhosPay)
             .HasColumnName("whos_pay");
 
+            builder.HasOne(x => x.Room)
+                .WithMany()
+                .HasForeignKey(x => x.RoomID);
+
             builder.HasMany(x => x.BriefingStatus)
                 .WithOne(x => x.Briefing)
                 .HasForeignKey(x => x.BriefingID);

@@ -40,6 +40,7 @@ namespace Belnono.Domain.Models
         public virtual ICollection<CreditCardPaymentEvent> CreditCardPaymentEvent { get; set; }
         public virtual ICollection<TransactionCreditCardIuguResult> TransactionCredicardIuguResults { get; set; }
         public virtual ICollection<BelnonoSplitter> BelnonoSplitters { get; set; }
+        public virtual ICollection<ClientSchedule> ClientSchedules { get; set; }
 
 
 

@@ -3,12 +3,15 @@ using System.ComponentModel;
 namespace Belnono.Domain.Models
 {
     /// <summary>
-    /// Values are explicit and 2 is unassigned, so a stored 2 does not map to a member.
+    /// Values are explicit.
     /// </summary>
     public enum TypeProductEnum
     {
         [Description("Belnono completo")]
         Belnono = 1,
+
+        [Description("Plus")]
+        PLUS = 2,
 
         [Description("Mini Produto")]
         MiniProduto = 3,

@@ -19,13 +19,15 @@ namespace Belnono.Tests.Services
             var token = Guid.NewGuid().ToString();
             await TestGateways.MarkPaying(token);
             long orderId;
+            long[] rooms;
             using (var scope = TestServices.Scope())
             {
                 var db = scope.Get<BelnonoContext2>();
                 var order = await scope.Get<IOrderService>().CreateOrderAsync(Seed.Client(db).BelnonoUserID, Seed.Product(db, 70000, 2).ID);
                 orderId = order.ID;
+                rooms = new[] { Seed.Save(db, new Room { Name = "Sala" }).ID, Seed.Save(db, new Room { Name = "Quarto" }).ID };
 
-                var result = await scope.Get<IPaymentAppService>().CreditCard(token, orderId, 1, new[] { 11, 12 });
+                var result = await scope.Get<IPaymentAppService>().CreditCard(token, orderId, 1, rooms.Select(x => (int)x).ToArray());
 
                 Assert.True(result.Success);
             }
@@ -36,7 +38,7 @@ namespace Belnono.Tests.Services
                 Assert.Equal(70000, transaction.paid_cents);
                 Assert.Equal(1757, transaction.taxes_paid_cents);
                 var briefings = db.Briefings.Include(x => x.BriefingStatus).Where(x => x.BelnonoOrderID == orderId).OrderBy(x => x.RoomID).ToList();
-                Assert.Equal(new long[] { 11, 12 }, briefings.Select(x => x.RoomID));
+                Assert.Equal(rooms, briefings.Select(x => x.RoomID));
                 Assert.All(briefings, x => Assert.Equal(BriefingStatus.WAITING_INFO, x.BriefingStatus.Single().Status));
                 var invoice = db.InvoiceResults.Single(x => x.BelnonoOrderID == orderId);
                 Assert.Equal("sucesso", invoice.Status);
