@@ -64,6 +64,19 @@ namespace Belnono.Tests
             return Save(db, briefing);
         }
 
+        /// <summary>
+        /// The architect's deliveries a day apart: a style panel, a floor plan and two proposals,
+        /// each proposal with one piece of furniture. Returns the newest proposal.
+        /// </summary>
+        public static ProposalDelivery Deliveries(BelnonoContext2 db, Briefing briefing)
+        {
+            var day = DateTime.Now.AddDays(-4);
+            Save(db, new StylePanelDelivery { BriefingID = briefing.ID, ImageUrl = "/img/painel.jpg", Timestamp = day });
+            Save(db, new BelnonoFloorplanDelivery { BriefingID = briefing.ID, ImageUrl = "/img/planta.pdf", Timestamp = day.AddDays(1) });
+            Save(db, new ProposalDelivery { BriefingID = briefing.ID, ImageUrl = "/img/proposta-1.jpg", Timestamp = day.AddDays(2), Furnitures = new List<Furniture> { new Furniture { Name = "Sofá antigo", Price = 100000 } } });
+            return Save(db, new ProposalDelivery { BriefingID = briefing.ID, ImageUrl = "/img/proposta-2.jpg", Timestamp = day.AddDays(3), Furnitures = new List<Furniture> { new Furniture { Name = "Poltrona", Provider = "Loja X", Price = 12990, ExternalUrl = "https://loja.example/poltrona" } } });
+        }
+
         public static T Save<T>(BelnonoContext2 db, T entity) where T : class
         {
             db.Add(entity);

@@ -482,7 +482,7 @@ WriteAttributeValue("", 8634, item.ImageUrl, 8634, 19, false);
 #line hidden
                 WriteLiteral("            </div>\r\n        </div>\r\n");
 #line 143 "Areas/Parceiro/Views/Admin/Vendas/DetalheDoAmbiente.cshtml"
-        await Html.PartialAsync("~/Views/Project/_chatPartialView.cshtml", new ChatViewModel { briefing = @Model, IsClient = false, IsActive = false});
+        Write(await Html.PartialAsync("~/Views/Project/_chatPartialView.cshtml", new ChatViewModel { briefing = @Model, IsClient = false, IsActive = false}));
 
 #line default
 #line hidden

@@ -25,6 +25,10 @@ namespace Belnono.Infra.Data.Mappings
 
             builder.Property(c => c.SuperHighLight)
             .HasColumnName("super_high_light");
+
+            builder.HasOne(x => x.Briefing)
+                .WithMany()
+                .HasForeignKey(x => x.BriefingId);
         }
     }
 }

@@ -40,6 +40,27 @@ namespace Belnono.Tests.Domain
         }
 
         [Fact]
+        public void A_briefing_is_named_by_the_client_else_by_its_room_and_finds_its_latest_status()
+        {
+            var now = DateTime.Now;
+            var briefing = new Briefing
+            {
+                Room = new Room { Name = "Quarto" },
+                BriefingStatus = new List<BriefingStatus>
+                {
+                    new BriefingStatus { ID = 2, Status = BriefingStatus.PROPOSAL, Timestamp = now },
+                    new BriefingStatus { ID = 1, Status = BriefingStatus.PROPOSAL, Timestamp = now.AddDays(-1) },
+                },
+            };
+
+            Assert.Equal("Quarto", briefing.GetName());
+            briefing.Name = "Quarto do Léo";
+            Assert.Equal("Quarto do Léo", briefing.GetName());
+            Assert.Equal(2, briefing.FindStatusByName(BriefingStatus.PROPOSAL).ID);
+            Assert.Null(briefing.FindStatusByName(BriefingStatus.DONE));
+        }
+
+        [Fact]
         public void DeadlineWarningName_names_only_the_architect_deliveries()
         {
             Assert.Equal("o Painel de Estilo", new BriefingStatus { Status = BriefingStatus.STYLEPANEL }.DeadlineWarningName());
