@@ -48,7 +48,7 @@ namespace Belnono.Infra.Data.Mappings
             builder.Property(c => c.PortfolioUrl)
             .HasColumnName("portifolio_url");
 
-            builder.Property(c => c.PortfolioUrl)
+            builder.Property(c => c.RecipientId)
             .HasColumnName("recipient_id");
 
             // The profile's key doubles as the foreign key to the user.

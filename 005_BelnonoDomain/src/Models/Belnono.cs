@@ -22,6 +22,10 @@ namespace Belnono.Domain.Models
         public System.DateTime CreatedAt { get; set; }
         public string PortfolioUrl { get; set; }
         public string CurriculumUrl { get; set; }
+        /// <summary>
+        /// The architect's recipient id at the Pagar.me gateway, for the splits it pays.
+        /// </summary>
+        public string RecipientId { get; set; }
 
          public virtual BelnonoIuguConfiguration BelnonoIuguConfiguration { get; set; }
          public virtual ICollection<BelnonoSplitter> BelnonoSplitters { get; set; }

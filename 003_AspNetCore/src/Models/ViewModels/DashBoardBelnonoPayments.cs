@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Belnono.Domain.Models;
+
 namespace belnono.Models.ViewModels
 {
     /// <summary>
@@ -12,6 +17,16 @@ namespace belnono.Models.ViewModels
         public int Total()
         {
             return Available + Waiting + Transfered;
+        }
+
+        public static DashBoardBelnonoPayments From(IEnumerable<BelnonoSplitter> splitters, DateTime now)
+        {
+            return new DashBoardBelnonoPayments
+            {
+                Available = splitters.Where(x => !x.Splited && x.DateForPayment <= now).Sum(x => x.Cents),
+                Waiting = splitters.Where(x => !x.Splited && !(x.DateForPayment <= now)).Sum(x => x.Cents),
+                Transfered = splitters.Where(x => x.Splited).Sum(x => x.Cents),
+            };
         }
     }
 }
