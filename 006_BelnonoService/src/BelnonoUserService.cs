@@ -16,9 +16,14 @@ namespace Belnono.Service
             _userRepository = userRepository;
         }
 
+        /// <summary>
+        /// Every user with the client profile and its orders' briefings and status rows.
+        /// </summary>
         public async Task<List<BelnonoUser>> GetAll()
         {
-            return await _userRepository.GetAll().ToListAsync();
+            return await _userRepository.GetAll()
+                .Include(x => x.Client).ThenInclude(x => x.Orders).ThenInclude(x => x.Briefings).ThenInclude(x => x.BriefingStatus)
+                .ToListAsync();
         }
     }
 }

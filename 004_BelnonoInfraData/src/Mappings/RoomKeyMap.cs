@@ -17,8 +17,18 @@ namespace Belnono.Infra.Data.Mappings
             builder.Property(c => c.ID)
             .HasColumnName("id");
 
+            builder.Property(c => c.RoomKeyCampaignID)
+            .HasColumnName("room_key_campaign_id");
+
+            builder.Property(c => c.Code)
+            .HasColumnName("code");
+
             builder.Property(c => c.BelnonoOrderID)
             .HasColumnName("belnono_order_id");
+
+            builder.HasOne<RoomKeyCampaign>()
+                .WithMany()
+                .HasForeignKey(x => x.RoomKeyCampaignID);
 
             builder.HasOne<BelnonoOrder>()
                 .WithOne(x => x.RoomKey)
