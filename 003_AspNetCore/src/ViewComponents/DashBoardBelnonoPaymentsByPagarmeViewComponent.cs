@@ -1,29 +1,21 @@
-using System;
-using System.Linq;
 using System.Threading.Tasks;
-using belnono.Models.ViewModels;
 using Belnono.Domain.Interfaces.Repository;
 using Microsoft.AspNetCore.Mvc;
-using Microsoft.EntityFrameworkCore;
 
 namespace belnono.ViewComponents
 {
     /// <summary>
     /// The shares of the rooms Pagar.me pays, for the architect with that recipient id.
     /// </summary>
-    public class DashBoardBelnonoPaymentsByPagarmeViewComponent : ViewComponent
+    public class DashBoardBelnonoPaymentsByPagarmeViewComponent : DashBoardBelnonoPaymentsViewComponent
     {
-        private readonly IBelnonoSplitterRepository _splitterRepository;
-
-        public DashBoardBelnonoPaymentsByPagarmeViewComponent(IBelnonoSplitterRepository splitterRepository)
+        public DashBoardBelnonoPaymentsByPagarmeViewComponent(IBelnonoSplitterRepository splitterRepository) : base(splitterRepository)
         {
-            _splitterRepository = splitterRepository;
         }
 
-        public async Task<IViewComponentResult> InvokeAsync(string recipientId)
+        public Task<IViewComponentResult> InvokeAsync(string recipientId)
         {
-            var splitters = await _splitterRepository.GetAll().Where(x => recipientId != null && x.Belnono.RecipientId == recipientId && x.Briefing.WhosPay == "pagarme").ToListAsync();
-            return View(DashBoardBelnonoPayments.From(splitters, DateTime.Now));
+            return Payments(x => recipientId != null && x.Belnono.RecipientId == recipientId && x.Briefing.WhosPay == "pagarme");
         }
     }
 }

@@ -1,27 +1,11 @@
 using Belnono.Domain.Models;
-using Microsoft.EntityFrameworkCore;
-using Microsoft.EntityFrameworkCore.Metadata.Builders;
 
 namespace Belnono.Infra.Data.Mappings
 {
-    /// <summary>
-    /// Lookup table seeded from DreNatureEnum.
-    /// </summary>
-    public class DreNatureMap : IEntityTypeConfiguration<DreNature>
+    public class DreNatureMap : DreLookupMap<DreNature, DreNatureEnum>
     {
-        public void Configure(EntityTypeBuilder<DreNature> builder)
+        public DreNatureMap() : base("dre_nature")
         {
-            builder.ToTable("dre_nature");
-            builder.HasKey(x => x.Id);
-
-            builder.Property(c => c.Id)
-            .HasColumnName("id")
-            .ValueGeneratedNever();
-
-            builder.Property(c => c.Name)
-            .HasColumnName("name");
-
-            builder.HasData(DreLookupRows.FromEnum<DreNatureEnum, DreNature>((id, name) => new DreNature { Id = id, Name = name }));
         }
     }
 }

@@ -1,11 +1,9 @@
 namespace Belnono.Domain.Models
 {
     /// <summary>
-    /// Lookup row of a DRE account: Id is the value of DreAccountEnum, Name its Description.
+    /// A DRE account, one row per member of DreAccountEnum.
     /// </summary>
-    public class DreAccount
+    public class DreAccount : DreLookup
     {
-        public int Id { get; set; }
-        public string Name { get; set; }
     }
 }

@@ -1,11 +1,9 @@
 namespace Belnono.Domain.Models
 {
     /// <summary>
-    /// Lookup row of a DRE cost center: Id is the value of DreCostCenterEnun, Name its Description.
+    /// A DRE cost center, one row per member of DreCostCenterEnun.
     /// </summary>
-    public class DreCostCenter
+    public class DreCostCenter : DreLookup
     {
-        public int Id { get; set; }
-        public string Name { get; set; }
     }
 }

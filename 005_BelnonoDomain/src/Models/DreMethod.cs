@@ -1,11 +1,9 @@
 namespace Belnono.Domain.Models
 {
     /// <summary>
-    /// Lookup row of a DRE payment method: Id is the value of DreMethodEnum, Name its Description.
+    /// A DRE payment method, one row per member of DreMethodEnum.
     /// </summary>
-    public class DreMethod
+    public class DreMethod : DreLookup
     {
-        public int Id { get; set; }
-        public string Name { get; set; }
     }
 }

@@ -1,11 +1,9 @@
 namespace Belnono.Domain.Models
 {
     /// <summary>
-    /// Lookup row of a DRE nature: Id is the value of DreNatureEnum, Name its Description.
+    /// A DRE nature, one row per member of DreNatureEnum.
     /// </summary>
-    public class DreNature
+    public class DreNature : DreLookup
     {
-        public int Id { get; set; }
-        public string Name { get; set; }
     }
 }
