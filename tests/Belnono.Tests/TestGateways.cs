@@ -1,30 +1,24 @@
-using System.Collections.Generic;
+using System.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace Belnono.Tests
 {
     /// <summary>
-    /// Settings that point the gateway clients at the stand-in, and the stand-in's test hook.
+    /// The program's settings for the gateway clients, and the stand-in's test hook.
     /// </summary>
     public static class TestGateways
     {
-        public static readonly Dictionary<string, string> Settings = new Dictionary<string, string>
-        {
-            ["ConnectionStrings:BelnonoContext"] = TestDatabase.ConnectionString,
-            ["IuguApiKey"] = "test-key",
-            ["IuguApiUrl"] = "http://127.0.0.1:5081/",
-            ["NotazzApiKey"] = "test-notazz-key",
-            ["NotazzApiUrl"] = "http://127.0.0.1:5081/notazz/api",
-        };
-
+        /// <summary>The web program's own settings, with the given ones overridden.</summary>
         public static IConfiguration Configuration(params (string key, string value)[] overrides)
         {
-            var settings = new Dictionary<string, string>(Settings);
-            foreach (var (key, value) in overrides) settings[key] = value;
-            return new ConfigurationBuilder().AddInMemoryCollection(settings).Build();
+            return new ConfigurationBuilder()
+                .AddConfiguration(TestWeb.Instance.Services.GetRequiredService<IConfiguration>())
+                .AddInMemoryCollection(overrides.ToDictionary(x => x.key, x => x.value))
+                .Build();
         }
 
         /// <summary>Makes the stand-in pay the charges made with this card token.</summary>
