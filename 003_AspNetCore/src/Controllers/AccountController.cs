@@ -10,6 +10,8 @@ using Belnono.Domain.Interfaces.Repository;
 using Belnono.Domain.Models;
 using Belnono.Domain.Models.DTO;
 using Microsoft.AspNetCore.Authorization;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 
@@ -25,13 +27,15 @@ namespace belnono.Controllers
         private readonly IBelnonoSplitterRepository _splitterRepository;
         private readonly IPaymentAppService _paymentAppService;
         private readonly IBankService _bankService;
+        private readonly IWebHostEnvironment _environment;
 
-        public AccountController(IBelnonoUserRepository userRepository, IBelnonoSplitterRepository splitterRepository, IPaymentAppService paymentAppService, IBankService bankService)
+        public AccountController(IBelnonoUserRepository userRepository, IBelnonoSplitterRepository splitterRepository, IPaymentAppService paymentAppService, IBankService bankService, IWebHostEnvironment environment)
         {
             _userRepository = userRepository;
             _splitterRepository = splitterRepository;
             _paymentAppService = paymentAppService;
             _bankService = bankService;
+            _environment = environment;
         }
 
         /// <summary>
@@ -83,7 +87,30 @@ namespace belnono.Controllers
 
         public async Task<IActionResult> Profile()
         {
-            return View(new ProfileViewModel { User = await CurrentUser() });
+            return View("ProfileForm", new ProfileViewModel { User = await CurrentUser() });
+        }
+
+        /// <summary>
+        /// The picture becomes the avatar of the client or, for an architect, of the architect.
+        /// </summary>
+        [HttpPost]
+        public async Task<IActionResult> UploadProfilePicture([FromForm(Name = "upload-1")] IFormFile file)
+        {
+            var user = await CurrentUser();
+            if (file != null)
+            {
+                var url = await _environment.Upload(file);
+                if (user.Client != null)
+                {
+                    user.Client.AvatarUrl = url;
+                }
+                else if (user.Belnono != null)
+                {
+                    user.Belnono.AvatarUrl = url;
+                }
+                await _userRepository.SaveChangesAsync();
+            }
+            return RedirectToAction(user.Client != null ? nameof(Profile) : nameof(ProfileBelnono));
         }
 
         [HttpGet]

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using belnono.Infrastructure;
@@ -10,7 +9,6 @@ using Belnono.Domain.Interfaces.Repository;
 using Belnono.Domain.Models;
 using Belnono.Infra.Data.Context;
 using Microsoft.AspNetCore.Hosting;
-using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.EntityFrameworkCore;
 
@@ -101,8 +99,8 @@ namespace belnono.Controllers
                 {
                     Approved = null,
                     CreatedAt = DateTime.Now,
-                    CurriculumUrl = await Upload(model.CurriculumFile),
-                    PortfolioUrl = await Upload(model.PortofolioFile),
+                    CurriculumUrl = await _environment.Upload(model.CurriculumFile),
+                    PortfolioUrl = await _environment.Upload(model.PortofolioFile),
                 },
             });
             await _userRepository.SaveChangesAsync();
@@ -125,18 +123,6 @@ namespace belnono.Controllers
                 Imagens = images,
                 NomeBelnono = briefing.BriefingBelnono?.Belnono.BelnonoUser.Name,
             };
-        }
-
-        private async Task<string> Upload(IFormFile file)
-        {
-            var name = Guid.NewGuid().ToString("N") + Path.GetExtension(file.FileName);
-            var folder = Path.Combine(_environment.WebRootPath ?? Path.Combine(_environment.ContentRootPath, "wwwroot"), "uploads");
-            Directory.CreateDirectory(folder);
-            using (var stream = System.IO.File.Create(Path.Combine(folder, name)))
-            {
-                await file.CopyToAsync(stream);
-            }
-            return "/uploads/" + name;
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Belnono.Domain.Models;
+using Microsoft.EntityFrameworkCore;
 using Xunit;
 
 namespace Belnono.Tests.Web
@@ -107,6 +108,35 @@ namespace Belnono.Tests.Web
             Assert.Contains("Olá, Íris!", first);
             Assert.Contains("/assets/img/profile-noPhoto.jpg", second);
             Assert.Contains("Olá, João!", second);
+        }
+
+        [Fact]
+        public async Task A_posted_picture_becomes_the_avatar_of_the_client_or_of_the_architect()
+        {
+            long clientId, architectId;
+            using (var db = TestDatabase.NewContext())
+            {
+                clientId = Seed.Client(db).BelnonoUserID;
+                architectId = Seed.Architect(db).BelnonoUserID;
+            }
+            MultipartFormDataContent Picture() => new MultipartFormDataContent { { new ByteArrayContent(new byte[] { 137, 80, 78, 71 }), "upload-1", "eu.png" } };
+            var client = await TestWeb.SignedIn(clientId);
+            var architect = await TestWeb.SignedIn(architectId);
+
+            var form = await client.GetStringAsync("/Account/Profile");
+            var profile = await client.PostAsync("/Account/UploadProfilePicture", Picture());
+            var architectPage = await architect.PostAsync("/Account/UploadProfilePicture", Picture());
+
+            Assert.Contains("<form enctype=\"multipart/form-data\" method=\"post\" action=\"/Account/UploadProfilePicture\">", form);
+            Assert.Equal("/Account/Profile", profile.RequestMessage.RequestUri.AbsolutePath);
+            Assert.Equal("/Account/ProfileBelnono", architectPage.RequestMessage.RequestUri.AbsolutePath);
+            using (var db = TestDatabase.NewContext())
+            {
+                var avatar = db.Clients.Single(x => x.BelnonoUserID == clientId).AvatarUrl;
+                Assert.Contains("src=\"" + avatar + "\"", await profile.Content.ReadAsStringAsync());
+                Assert.Equal(new byte[] { 137, 80, 78, 71 }, await client.GetByteArrayAsync(avatar));
+                Assert.EndsWith(".png", db.BelnonoUsers.Include(x => x.Belnono).Single(x => x.Id == architectId).Belnono.AvatarUrl);
+            }
         }
 
         private static FormUrlEncodedContent BankData(string agency)
