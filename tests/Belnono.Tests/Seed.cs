@@ -27,18 +27,9 @@ namespace Belnono.Tests
             return Save(db, new Product { Name = name, Price = price, RoomAmount = rooms, Type = type });
         }
 
-        /// <summary>An order of the product, paid through the gateway when paidCents is given.</summary>
-        public static BelnonoOrder Order(BelnonoContext2 db, Client client, Product product, int? paidCents = null, int taxCents = 0)
+        public static BelnonoOrder Order(BelnonoContext2 db, Client client, Product product)
         {
-            var order = new BelnonoOrder(product.ID, false, client.BelnonoUserID, null);
-            if (paidCents.HasValue)
-            {
-                order.TransactionCredicardIuguResults = new List<TransactionCreditCardIuguResult>
-                {
-                    new TransactionCreditCardIuguResult { success = true, paid_cents = paidCents.Value, taxes_paid_cents = taxCents },
-                };
-            }
-            return Save(db, order);
+            return Save(db, new BelnonoOrder(product.ID, false, client.BelnonoUserID, null));
         }
 
         public static Architect Architect(BelnonoContext2 db, string name = "Bia Arquiteta", bool? approved = true)

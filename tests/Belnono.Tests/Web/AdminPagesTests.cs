@@ -136,7 +136,7 @@ namespace Belnono.Tests.Web
         public async Task The_admin_creates_the_splits_and_pays_them_through_the_gateway()
         {
             var admin = await Admin();
-            long doneId, otherId;
+            long doneId, otherId, laterId;
             using (var db = TestDatabase.NewContext())
             {
                 var architect = Seed.Architect(db);
@@ -145,20 +145,24 @@ namespace Belnono.Tests.Web
                 var order = Seed.Order(db, Seed.Client(db), Seed.Product(db, 50000, 2));
                 doneId = Seed.Briefing(db, order, architect, BriefingStatus.DONE).ID;
                 otherId = Seed.Briefing(db, order, architect, BriefingStatus.PROPOSAL).ID;
+                laterId = Seed.Save(db, new BelnonoSplitter { BelnonoUserId = architect.BelnonoUserID, BelnonoOrderId = order.ID, Cents = 17500, DateForPayment = DateTime.Now.AddDays(10) }).Id;
             }
 
             var one = await (await admin.PostAsync("/admin/CreateSplitter/" + otherId, null)).Content.ReadAsStringAsync();
             var fromDone = await (await admin.PostAsync("/admin/CreateSplitterFromDone", null)).Content.ReadAsStringAsync();
+            var again = await (await admin.PostAsync("/admin/CreateSplitterFromDone", null)).Content.ReadAsStringAsync();
             var paid = await (await admin.PostAsync("/admin/PayFromSplitter", null)).Content.ReadAsStringAsync();
 
             Assert.Contains("\"briefingId\":" + otherId + ",", one);
             Assert.Contains("\"cents\":17500", one);
             Assert.Contains("\"briefingId\":" + doneId + ",", fromDone);
             Assert.DoesNotContain("\"briefingId\":" + otherId + ",", fromDone);
+            Assert.DoesNotContain("\"briefingId\":" + doneId + ",", again);
             Assert.Contains("\"briefingId\":" + doneId + ",", paid);
             using (var db = TestDatabase.NewContext())
             {
                 Assert.All(db.BelnonoSplitters.Where(x => x.BriefingId == doneId || x.BriefingId == otherId).ToList(), x => Assert.True(x.Splited));
+                Assert.False(db.BelnonoSplitters.Find(laterId).Splited);
             }
         }
     }

@@ -52,6 +52,8 @@ namespace Belnono.Tests.Web
             var feed = WebUtility.HtmlDecode(await client.GetStringAsync("/Project/ProposalFeedClient/" + briefingId));
             var summary = await client.GetStringAsync("/Project/ProposalApproved/" + briefingId);
 
+            Assert.Contains("proposta-1.jpg", feed);
+            Assert.Contains("proposta-2.jpg", feed);
             Assert.True(feed.IndexOf("proposta-2.jpg") < feed.IndexOf("proposta-1.jpg"));
             Assert.Contains("Poltrona", feed);
             Assert.Contains("action=\"/Project/ProposalApproved/" + briefingId + "\"", feed);

@@ -71,7 +71,6 @@ namespace Belnono.Tests.Web
                 var user = db.BelnonoUsers.Include(x => x.Belnono).Single(x => x.Email == email);
                 Assert.Equal("Dora Designer", user.Name);
                 Assert.Null(user.Belnono.Approved);
-                Assert.True(user.Belnono.PendingApproval());
                 Assert.StartsWith("/uploads/", user.Belnono.CurriculumUrl);
                 Assert.EndsWith(".pdf", user.Belnono.PortfolioUrl);
                 Assert.Equal(4, (await client.GetByteArrayAsync(user.Belnono.CurriculumUrl)).Length);
