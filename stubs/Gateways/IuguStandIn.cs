@@ -1,5 +1,5 @@
 // Stand-in for the Iugu payment gateway API (not the real service): the paths IuguService calls,
-// answering from each request and from accounts, invoices and transfers kept in memory. A charge is
+// answering from each request and from the accounts and invoices kept in memory. A charge is
 // refused unless a test has marked its card token as paying (POST /stand-in/iugu/paying-tokens).
 using System;
 using System.Collections.Concurrent;
@@ -21,8 +21,6 @@ namespace Gateways
             public string live_api_token { get; set; }
             public string test_api_token { get; set; }
             public string user_token { get; set; }
-            public bool verified { get; set; }
-            public JsonObject bank { get; set; }
         }
 
         private class Invoice
@@ -37,7 +35,6 @@ namespace Gateways
         private static readonly ConcurrentDictionary<string, bool> PayingTokens = new ConcurrentDictionary<string, bool>();
         private static readonly ConcurrentDictionary<string, Account> Accounts = new ConcurrentDictionary<string, Account>();
         private static readonly ConcurrentDictionary<string, Invoice> Invoices = new ConcurrentDictionary<string, Invoice>();
-        private static readonly ConcurrentDictionary<string, int> Transfers = new ConcurrentDictionary<string, int>();
 
         /// <summary>The gateway's fee: 2.51% of what was paid.</summary>
         private const int FeeBasisPoints = 251;
@@ -116,8 +113,6 @@ namespace Gateways
             var errors = Missing(data, ("bank_ag", "agency"), ("bank_cc", "account"), ("name", "name"), ("bank", "bank"), ("account_type", "account_type"));
             if (errors.Count > 0) return Results.Json(new { errors }, statusCode: 422);
 
-            account.verified = true;
-            account.bank = new JsonObject { ["bank"] = (string)data["bank"], ["agency"] = (string)data["bank_ag"], ["account"] = (string)data["bank_cc"] };
             return Results.Json(new { account_id = id, data });
         }
 
@@ -130,7 +125,6 @@ namespace Gateways
             var errors = Missing(body, ("agency", "agency"), ("account", "account"), ("bank", "bank"), ("account_type", "account_type"));
             if (errors.Count > 0) return Results.Json(new { errors }, statusCode: 422);
 
-            account.bank = new JsonObject { ["bank"] = (string)body["bank"], ["agency"] = (string)body["agency"], ["account"] = (string)body["account"] };
             return Results.Json(new { success = true });
         }
 
@@ -142,9 +136,7 @@ namespace Gateways
             if (!Accounts.ContainsKey((string)body["receiver_id"] ?? "")) return Results.Json(new { errors = "Not Found" }, statusCode: 404);
             if (amount <= 0) return Results.Json(new { errors = new JsonObject { ["amount_cents"] = new JsonArray("deve ser maior que 0") } }, statusCode: 422);
 
-            var id = NewId();
-            Transfers[id] = amount;
-            return Results.Json(new { id, amount_cents = amount });
+            return Results.Json(new { id = NewId(), amount_cents = amount });
         }
 
         /// <summary>Errors keyed by name for each field that is missing.</summary>

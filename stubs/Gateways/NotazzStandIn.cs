@@ -29,8 +29,7 @@ namespace Gateways
             var missing = new[] { "DESTINATION_NAME", "DESTINATION_TAXID", "DOCUMENT_BASEVALUE", "DOCUMENT_DESCRIPTION" }
                 .Where(field => string.IsNullOrEmpty((string)nf[field])).ToList();
             if (missing.Any()) return Error("Campos obrigatórios: " + string.Join(", ", missing), 400);
-            // The value uses a dot for decimals and no thousands separator, e.g. 1200.00.
-            if (!decimal.TryParse((string)nf["DOCUMENT_BASEVALUE"], NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out var value) || value <= 0)
+            if (!decimal.TryParse((string)nf["DOCUMENT_BASEVALUE"], NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var value) || value <= 0)
             {
                 return Error("DOCUMENT_BASEVALUE inválido", 400);
             }

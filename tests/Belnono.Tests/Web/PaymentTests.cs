@@ -27,7 +27,7 @@ namespace Belnono.Tests.Web
             using (var db = TestDatabase.NewContext())
             {
                 clientId = Seed.Client(db).BelnonoUserID;
-                productId = Seed.Product(db, 69900, 1).ID;
+                productId = Seed.Product(db, 400000, 1).ID;
                 roomId = Seed.Save(db, new Room { Name = "Cozinha" }).ID;
             }
             var client = await TestWeb.SignedIn(clientId);
@@ -40,7 +40,7 @@ namespace Belnono.Tests.Web
             {
                 Assert.Equal(clientId, db.Orders.Find(orderId).ClientID);
                 var transaction = db.TransactionCreditCardIuguResults.Single(x => x.BelnonoOrderId == orderId);
-                Assert.Equal(69900, transaction.paid_cents);
+                Assert.Equal(400000, transaction.paid_cents);
                 Assert.Equal(2, transaction.installments);
                 Assert.Equal(roomId, db.Briefings.Single(x => x.BelnonoOrderID == orderId).RoomID);
                 Assert.Equal("sucesso", db.InvoiceResults.Single(x => x.BelnonoOrderID == orderId).Status);

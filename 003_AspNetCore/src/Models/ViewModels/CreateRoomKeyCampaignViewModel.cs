@@ -24,7 +24,6 @@ namespace belnono.Models.ViewModels
         public string Code { get; set; }
 
         [Required(ErrorMessage = "Informe a quantidade")]
-        [Range(1, 10000, ErrorMessage = "A quantidade vai de 1 a 10000")]
         public int? Quantity { get; set; }
 
         [Required(ErrorMessage = "Informe quanto a Belnono vai receber")]

@@ -5,9 +5,6 @@ namespace Belnono.Infra.External.Iugu.Models.Transaction
     /// </summary>
     public class TransactionIugu
     {
-        public string id { get; set; }
-        public string status { get; set; }
-        public int total_cents { get; set; }
         public int paid_cents { get; set; }
         public int taxes_paid_cents { get; set; }
     }
