@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using Belnono.Infra.CrossCutting.IoC;
 using Belnono.Infra.Data.Context;
 using Microsoft.AspNetCore.Authentication.Cookies;
@@ -6,6 +7,7 @@ using Microsoft.AspNetCore.Builder;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.FileProviders;
 
 namespace belnono
 {
@@ -31,6 +33,12 @@ namespace belnono
             }
 
             app.UseStaticFiles();
+            // jQuery and Materialize, installed from npm by the build.
+            app.UseStaticFiles(new StaticFileOptions
+            {
+                FileProvider = new PhysicalFileProvider(Path.Combine(app.Environment.ContentRootPath, "node_modules")),
+                RequestPath = "/lib",
+            });
             app.UseRouting();
             app.UseAuthentication();
             app.UseAuthorization();

@@ -44,7 +44,7 @@ namespace belnono.Controllers
         public IActionResult Finance(int page = 1)
         {
             var total = _dreAppService.GetCountAll();
-            return PartialView("Finance/_ListDrePartialView", new PaginationViewModel<IEnumerable<DrePowerBICreateViewModel>>
+            return View(new PaginationViewModel<IEnumerable<DrePowerBICreateViewModel>>
             {
                 Total = total,
                 Data = _dreAppService.GetPage(page, DrePerPage),
