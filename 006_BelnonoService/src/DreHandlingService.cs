@@ -21,8 +21,8 @@ namespace Belnono.Service
         }
 
         /// <summary>
-        /// Each split not yet processed becomes two entries: the room's income received through
-        /// the gateway, and the architect's payment.
+        /// Each split not yet processed becomes two entries: the architect's share of the room's
+        /// income received through the gateway, and the architect's payment.
         /// </summary>
         public async Task FillAllDreLinesByIuguSplitter()
         {

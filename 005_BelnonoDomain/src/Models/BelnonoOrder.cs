@@ -85,11 +85,11 @@ namespace Belnono.Domain.Models
         }
 
          public int TotalReceivedToBelnono(){
-             // With a successful card charge, the net amount actually paid after fees is split per
-             // room; otherwise the calculated 70% is used.
+             // With a successful card charge, the architect gets 70% of the net amount actually paid
+             // after fees, split per room; otherwise the calculated 70% is used.
              if(this.TransactionCredicardIuguResults != null && this.TransactionCredicardIuguResults.Any(x => x.success)) {
                 var transaction = this.TransactionCredicardIuguResults.FirstOrDefault(x => x.success);
-                 return (transaction.paid_cents - transaction.taxes_paid_cents) / this.Product.RoomAmount;
+                 return (int)((transaction.paid_cents - transaction.taxes_paid_cents) / this.Product.RoomAmount * 0.7);
              }
              return this.CalculateAmountToBelnono();
          }

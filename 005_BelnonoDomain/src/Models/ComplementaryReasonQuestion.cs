@@ -24,9 +24,6 @@ namespace Belnono.Domain.Models
         [HeaderCsvFile(HeaderName = "Posição")]
         public int Position { get; set; }
 
-        /// <summary>
-        /// Points back to this same type rather than to answer rows.
-        /// </summary>
-        public virtual ICollection<ComplementaryReasonQuestion> ComplementaryReasonQuestions { get; set; }
+        public virtual ICollection<BriefingComplementaryReasonQuestion> BriefingComplementaryReasonQuestions { get; set; }
     }
 }

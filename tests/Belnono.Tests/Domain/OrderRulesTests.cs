@@ -41,7 +41,7 @@ namespace Belnono.Tests.Domain
         }
 
         [Fact]
-        public void TotalReceivedToBelnono_splits_the_net_paid_per_room_or_falls_back_to_70_percent()
+        public void TotalReceivedToBelnono_gives_70_percent_of_the_net_paid_per_room_or_of_the_price()
         {
             var paid = Order(50000, 2, null);
             paid.TransactionCredicardIuguResults = new List<TransactionCreditCardIuguResult>
@@ -55,7 +55,7 @@ namespace Belnono.Tests.Domain
                 new TransactionCreditCardIuguResult { success = false, paid_cents = 50000 },
             };
 
-            Assert.Equal(24000, paid.TotalReceivedToBelnono());
+            Assert.Equal(16800, paid.TotalReceivedToBelnono());
             Assert.Equal(17500, unpaid.TotalReceivedToBelnono());
         }
     }
