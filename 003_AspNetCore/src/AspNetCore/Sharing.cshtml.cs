@@ -136,7 +136,7 @@ WriteAttributeValue("", 1638, Model[i].ID, 1638, 12, false);
 #line default
 #line hidden
                 EndWriteAttribute();
-                WriteLiteral(" type=\"checkbox\" required>\r\n\r\n\r\n");
+                WriteLiteral(" type=\"checkbox\">\r\n\r\n\r\n");
 #line 48 "D:\Belnono\belnono\Views\Project\Sharing.cshtml"
                         // A null or empty IconClass renders the label with no icon span at all.
                         if(!String.IsNullOrEmpty(Model[i].IconClass))

@@ -383,9 +383,9 @@ namespace AspNetCore
                 WriteLiteral("                                    </ul>\r\n                                </div>\r\n                            </div>\r\n                        </li>\r\n");
             }
             WriteLiteral("                    </ul>\r\n                </div>\r\n            </div>\r\n            ");
-            // The chat partial gets the same Briefing instance as this page. Its flags are fixed
-            // values and do not follow "is_belnono".
-            Write(await Html.PartialAsync("_chatPartialView", new ChatViewModel { briefing = Model, IsClient = true, IsActive = true }));
+            // The chat partial gets the same Briefing instance as this page, and the viewer's side
+            // from "is_belnono".
+            Write(await Html.PartialAsync("_chatPartialView", new ChatViewModel { briefing = Model, IsClient = !(bool)ViewData["is_belnono"], IsActive = true }));
             WriteLiteral("\r\n        </article>\r\n    </div>\r\n</section>\r\n");
             // This content goes into the layout's "scripts" section, so it renders where the
             // layout places that section rather than inline here.

@@ -74,11 +74,13 @@ namespace AspNetCore
             __tagHelperExecutionContext = __tagHelperScopeManager.Begin("form", global::Microsoft.AspNetCore.Razor.TagHelpers.TagMode.StartTagAndEndTag, "a7265fe80a54d85c90429829d7380016bb101f7beeb19261b072a73bdc0f83793977", async() => {
                 WriteLiteral("\r\n        <fieldset class=\"review\">\r\n            <h2>Sua avaliação</h2>\r\n\r\n");
 #line 7 "D:\Documents\GitHub\belnono\Views\Shared\Components\Evaluation\Default.cshtml"
+                 var question = 0;
                  foreach (var item in Model) {
 // Only items whose tipo is Classificação get stars; every other tipo is shown as text in a
 // textarea.
 if(item.tipo == TipoQuestions.Classificação)
                     {
+                    question++;
 
 #line default
 #line hidden
@@ -88,7 +90,7 @@ if(item.tipo == TipoQuestions.Classificação)
 
 #line default
 #line hidden
-                    WriteLiteral("</h3>\r\n                        <div class=\"rating\">\r\n                            <input id=\"question1-star5\" type=\"radio\" readonly=\"readonly\" ");
+                    WriteLiteral("</h3>\r\n                        <div class=\"rating\">\r\n                            <input id=\"question" + question + "-star5\" type=\"radio\" readonly=\"readonly\" ");
 #line 11 "D:\Documents\GitHub\belnono\Views\Shared\Components\Evaluation\Default.cshtml"
                                                                                                       // The answer is matched as the exact string "5" to
                                                                                                       // "1". A value like "4.0" or " 4" matches no star,
@@ -98,31 +100,31 @@ if(item.tipo == TipoQuestions.Classificação)
 
 #line default
 #line hidden
-                    WriteLiteral("  value=\"5\">\r\n                            <label for=\"question1-star5\" title=\"Nota 5\" class=\"full\"></label>\r\n                            <input id=\"question1-star4\" type=\"radio\" readonly=\"readonly\" ");
+                    WriteLiteral("  value=\"5\">\r\n                            <label for=\"question" + question + "-star5\" title=\"Nota 5\" class=\"full\"></label>\r\n                            <input id=\"question" + question + "-star4\" type=\"radio\" readonly=\"readonly\" ");
 #line 13 "D:\Documents\GitHub\belnono\Views\Shared\Components\Evaluation\Default.cshtml"
                                                                                                       Write(item.respostas=="4" ? "checked='checked'" : "");
 
 #line default
 #line hidden
-                    WriteLiteral("  value=\"4\">\r\n                            <label for=\"question1-star4\" title=\"Nota 4\" class=\"full\"></label>\r\n                            <input id=\"question1-star3\" type=\"radio\" readonly=\"readonly\" ");
+                    WriteLiteral("  value=\"4\">\r\n                            <label for=\"question" + question + "-star4\" title=\"Nota 4\" class=\"full\"></label>\r\n                            <input id=\"question" + question + "-star3\" type=\"radio\" readonly=\"readonly\" ");
 #line 15 "D:\Documents\GitHub\belnono\Views\Shared\Components\Evaluation\Default.cshtml"
                                                                                                       Write(item.respostas=="3" ? "checked='checked'" : "");
 
 #line default
 #line hidden
-                    WriteLiteral("  value=\"3\">\r\n                            <label for=\"question1-star3\" title=\"Nota 3\" class=\"full\"></label>\r\n                            <input id=\"question1-star2\" type=\"radio\" readonly=\"readonly\" ");
+                    WriteLiteral("  value=\"3\">\r\n                            <label for=\"question" + question + "-star3\" title=\"Nota 3\" class=\"full\"></label>\r\n                            <input id=\"question" + question + "-star2\" type=\"radio\" readonly=\"readonly\" ");
 #line 17 "D:\Documents\GitHub\belnono\Views\Shared\Components\Evaluation\Default.cshtml"
                                                                                                       Write(item.respostas=="2" ? "checked='checked'" : "");
 
 #line default
 #line hidden
-                    WriteLiteral("  value=\"2\">\r\n                            <label for=\"question1-star2\" title=\"Nota 2\" class=\"full\"></label>\r\n                            <input id=\"question1-star1\" type=\"radio\" readonly=\"readonly\" ");
+                    WriteLiteral("  value=\"2\">\r\n                            <label for=\"question" + question + "-star2\" title=\"Nota 2\" class=\"full\"></label>\r\n                            <input id=\"question" + question + "-star1\" type=\"radio\" readonly=\"readonly\" ");
 #line 19 "D:\Documents\GitHub\belnono\Views\Shared\Components\Evaluation\Default.cshtml"
                                                                                                       Write(item.respostas=="1" ? "checked='checked'" : "");
 
 #line default
 #line hidden
-                    WriteLiteral("  value=\"1\">\r\n                            <label for=\"question1-star1\" title=\"Nota 1\" class=\"full\"></label>\r\n                        </div>\r\n                    </div>\r\n");
+                    WriteLiteral("  value=\"1\">\r\n                            <label for=\"question" + question + "-star1\" title=\"Nota 1\" class=\"full\"></label>\r\n                        </div>\r\n                    </div>\r\n");
 #line 22 "D:\Documents\GitHub\belnono\Views\Shared\Components\Evaluation\Default.cshtml"
                     }
                     else

@@ -30,6 +30,7 @@ namespace Belnono.Tests.Web
             Assert.Contains("action=\"/Project/Sharing?briefingId=" + briefingId + "\"", page);
             Assert.Contains("value=\"" + first + "\"", page);
             Assert.Contains("<span class=\"icon solo\">", page);
+            Assert.DoesNotContain("type=\"checkbox\" required", page);
             Assert.Contains("Você precisa escolher pelo menos uma opção.", await none.Content.ReadAsStringAsync());
             using (var db = TestDatabase.NewContext())
             {
