@@ -29,11 +29,7 @@ namespace Belnono.Infra.External.Iugu.Models
         public int max_installments { get; set; }
         public int max_installments_without_interest { get; set; }
         public bool two_step_transaction { get; set; }
-        /// <summary>
-        /// This name does not match installments_pass_interest on ConfigurarSubContaRequest, so a
-        /// value set here goes out under this name.
-        /// </summary>
-        public bool boolinstallments_pass_interest { get; set; }
+        public bool installments_pass_interest { get; set; }
     }
 
     public class ConfigurarSubContaRequest
@@ -47,11 +43,7 @@ namespace Belnono.Infra.External.Iugu.Models
         public int auto_advance_option { get; set; }
 
 
-        /// <summary>
-        /// Typed as the request itself, so it nests a full request object under bank_slip rather
-        /// than ConfiguracaoSubContaBoleto.
-        /// </summary>
-        public ConfigurarSubContaRequest bank_slip { get; set; }
+        public ConfiguracaoSubContaBoleto bank_slip { get; set; }
         public ConfiguracaoSubContaCartaoDeCredito credit_card { get; set; }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace Belnono.Infra.External.Notazz.Model
             DESTINATION_PHONE = objVenda.cliente.telefone;
             // Local server time when the NF is built, not the sale's data.
             DOCUMENT_ISSUE_DATE = DateTime.Now;
-            DESTINATION_COMPLEMENT = "";
+            DESTINATION_COMPLEMENT = DESTINATION_COMPLEMENT ?? "";
 
         }
         /// <summary>
