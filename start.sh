@@ -9,5 +9,5 @@ dotnet build Belnono.sln
 trap stop_services EXIT
 start_postgres
 start_gateways
-cd 003_AspNetCore/src
+cd src/belnono
 dotnet bin/Debug/net10.0/belnono.dll --urls http://127.0.0.1:5080
