@@ -5,10 +5,9 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Belnono.Domain.Models
 {
     /// <summary>
-    /// Common columns for briefing images; despite the name it is an abstract class, not an
-    /// interface.
+    /// Common columns for briefing images.
     /// </summary>
-    public abstract class IBriefingImage
+    public abstract class BriefingImage
     {
         [Key]
         [Column("id")]
@@ -36,11 +35,11 @@ namespace Belnono.Domain.Models
     /// <summary>
     /// Floor plan and room photo types share the same columns and differ only by type.
     /// </summary>
-    public class FloorplanImage : IBriefingImage
+    public class FloorplanImage : BriefingImage
     {
     }
 
-    public class RoomPicture : IBriefingImage
+    public class RoomPicture : BriefingImage
     {
     }
 }

@@ -17,7 +17,7 @@ namespace Belnono.Domain.ValueObjects
 
 
             bankLists = new List<BankList>(){
-                new BankList() { Name = "Banco do Brasil", Code="001", AgencyFormat="9999-9", ÀccountNumberFormat="99999999-D" },
+                new BankList() { Name = "Banco do Brasil", Code="001", AgencyFormat="9999-9", AccountNumberFormat="99999999-D" },
                 new BankList() { Name = "Santander", Code="033"},
                 new BankList() { Name = "Santander", Code="033"},
                 new BankList() { Name = "Nubank", Code="260"}

@@ -8,6 +8,6 @@ namespace Belnono.Domain.ValueObjects
         public string Name { get; set; }
         public string Code { get; set; }
         public string AgencyFormat { get; set; }
-        public string ÀccountNumberFormat { get; set; }
+        public string AccountNumberFormat { get; set; }
     }
 }

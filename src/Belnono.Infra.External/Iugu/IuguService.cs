@@ -22,7 +22,7 @@ namespace Belnono.Infra.External.Iugu
         /// Authorization header built once from the configured IuguApiKey and reused by every call
         /// that does not act as a sub-account.
         /// </summary>
-        Dictionary<string, string> _headersWithApíKey;
+        Dictionary<string, string> _headersWithApiKey;
 
         /// <summary>
         /// Builds a fresh header set per call, so a per-user token never leaks into the shared
@@ -48,20 +48,20 @@ namespace Belnono.Infra.External.Iugu
         public IuguService(ILog log, IConfiguration configuration) : base(configuration.GetSection("IuguApiUrl").Value, log)
         {
             _configuration = configuration;
-            _headersWithApíKey = new Dictionary<string, string>();
+            _headersWithApiKey = new Dictionary<string, string>();
 
             // Read once at construction; a later change to IuguApiKey in configuration does not
-            // reach _headersWithApíKey.
+            // reach _headersWithApiKey.
             var credentialChain = $"{_configuration.GetSection("IuguApiKey").Value}:";
             var encodedCredential = Encoding.UTF8.GetBytes(credentialChain);
-            _headersWithApíKey.Add("Authorization", "Basic " + System.Convert.ToBase64String(encodedCredential));
+            _headersWithApiKey.Add("Authorization", "Basic " + System.Convert.ToBase64String(encodedCredential));
 
             _log = log;
         }
 
         public async Task<ResultIugu<CobrancaDiretaResult>> CobrancaDireta(CobrancaDiretaRequest cobrancaDiretaRequest)
         {
-            var res = await PostAsJsonHeadersWithError<CobrancaDiretaResult, dynamic, CobrancaDiretaRequest>("/v1/charge", cobrancaDiretaRequest, _headersWithApíKey);
+            var res = await PostAsJsonHeadersWithError<CobrancaDiretaResult, dynamic, CobrancaDiretaRequest>("/v1/charge", cobrancaDiretaRequest, _headersWithApiKey);
 
             return new ResultIugu<CobrancaDiretaResult>()
             {
@@ -87,7 +87,7 @@ namespace Belnono.Infra.External.Iugu
 
         public async Task<ResultIugu<ConfigurarSubContaResult>> ConfigurarSubConta(ConfigurarSubContaRequest configurarSubContaRequest)
         {
-            var res = await PostAsJsonHeadersWithError<ConfigurarSubContaResult, dynamic, ConfigurarSubContaRequest>("/v1/accounts/configuration", configurarSubContaRequest, _headersWithApíKey);
+            var res = await PostAsJsonHeadersWithError<ConfigurarSubContaResult, dynamic, ConfigurarSubContaRequest>("/v1/accounts/configuration", configurarSubContaRequest, _headersWithApiKey);
 
             return new ResultIugu<ConfigurarSubContaResult>()
             {
@@ -98,7 +98,7 @@ namespace Belnono.Infra.External.Iugu
 
         public async Task<ResultIugu<TransactionIugu>> ConsultarFatura(string invoiceID)
         {
-            var res = await GetAsJsonHeadersWithError<TransactionIugu, IuguError>("/v1/invoices/" + invoiceID, _headersWithApíKey);
+            var res = await GetAsJsonHeadersWithError<TransactionIugu, IuguError>("/v1/invoices/" + invoiceID, _headersWithApiKey);
 
             return new ResultIugu<TransactionIugu>()
             {
@@ -110,7 +110,7 @@ namespace Belnono.Infra.External.Iugu
 
         public async Task<ResultIugu<CriarSubContaResult>> CriarSubConta(CriarSubContaRequest criarSubContaRequest)
         {
-            var res = await PostAsJsonHeadersWithError<CriarSubContaResult, dynamic, CriarSubContaRequest>("/v1/marketplace/create_account", criarSubContaRequest, _headersWithApíKey);
+            var res = await PostAsJsonHeadersWithError<CriarSubContaResult, dynamic, CriarSubContaRequest>("/v1/marketplace/create_account", criarSubContaRequest, _headersWithApiKey);
 
             return new ResultIugu<CriarSubContaResult>()
             {
@@ -135,7 +135,7 @@ namespace Belnono.Infra.External.Iugu
 
         public async Task<ResultIugu<TransferirValorResponse>> TransferirValor(TransferirValorRequest transferirValor)
         {
-            var res = await PostAsJsonHeadersWithError<TransferirValorResponse, dynamic, TransferirValorRequest>("/v1/transfers", transferirValor, _headersWithApíKey);
+            var res = await PostAsJsonHeadersWithError<TransferirValorResponse, dynamic, TransferirValorRequest>("/v1/transfers", transferirValor, _headersWithApiKey);
 
             return new ResultIugu<TransferirValorResponse>()
             {

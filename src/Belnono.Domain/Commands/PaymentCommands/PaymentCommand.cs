@@ -37,7 +37,7 @@ namespace Belnono.Domain.Commands.PaymentCommands
     /// Shared rules for payment-command validators; subclasses call these from their constructors
     /// to register them.
     /// </summary>
-    public abstract class CustomerValidation<T> : AbstractValidator<T> where T : PaymentCommand
+    public abstract class PaymentValidation<T> : AbstractValidator<T> where T : PaymentCommand
     {
         protected void ValidHash()
         {

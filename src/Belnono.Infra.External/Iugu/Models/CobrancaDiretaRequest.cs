@@ -46,8 +46,8 @@ namespace Belnono.Infra.External.Iugu.Models
         public string phone { get; set; }
         public string email { get; set; }
         /// <summary>
-        /// The property and type names are spelt adreess and must stay so, because they set the
-        /// JSON field name that is sent.
+        /// The property is spelt adreess and must stay so, because it sets the JSON field name
+        /// that is sent.
         /// </summary>
         public Adreess adreess { get; set; }
     }

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 namespace Belnono.Infra.External.Iugu.Models
 {
     /// <summary>
-    /// A class with the same name and namespace also sits in IuguService.cs; the messages list here
-    /// is separate from those field lists.
+    /// A class with the same name sits in the Iugu namespace (IuguService.cs); the messages list
+    /// here is separate from those field lists.
     /// </summary>
     public class Errors
     {
