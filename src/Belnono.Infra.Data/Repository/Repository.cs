@@ -123,11 +123,10 @@ namespace Belnono.Infra.Data.Repository
         /// </summary>
         public async Task UpdateAsync(TEntity obj)
         {
-            DbSet<TEntity> set = Db.Set<TEntity>();
             // A detached instance must be attached before its state can be set.
             if (Db.Entry(obj).State == EntityState.Detached)
             {
-                set.Attach(obj);
+                DbSet.Attach(obj);
             }
             Db.Entry(obj).State = EntityState.Modified;
 
